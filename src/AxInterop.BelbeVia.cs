@@ -3,6 +3,30 @@
 namespace AxBelbeVia {
     
     
+    public class AxDial : System.Windows.Forms.AxHost {
+        
+        public AxDial() : base("00000000-0000-0000-0000-000000000000") {
+        }
+        
+        public event System.EventHandler OnLineOn;
+        
+        public event System.EventHandler OnLineOff;
+        
+        public event System.EventHandler OnLineError;
+        
+        internal void RaiseOnLineOn(object sender, System.EventArgs e) {
+            this.OnLineOn?.Invoke(sender, e);
+        }
+        
+        internal void RaiseOnLineOff(object sender, System.EventArgs e) {
+            this.OnLineOff?.Invoke(sender, e);
+        }
+        
+        internal void RaiseOnLineError(object sender, System.EventArgs e) {
+            this.OnLineError?.Invoke(sender, e);
+        }
+    }
+    
     /// <summary>
     /// No class interface is generated, so COM reaches this object only through __Dial.
     /// </summary>
